@@ -283,16 +283,14 @@ namespace POS_PC_MultiPayment_Simulator
 
         private void btRmv_Click(object sender, EventArgs e)
         {
-            int xx = dataGridView1.SelectedRows.Count;
             int rowIndex = 0;
             if (dataGridView1.SelectedRows.Count > 0)
             {
                 rowIndex = dataGridView1.SelectedRows[0].Index;
 
-                string es = dataGridView1.Rows[rowIndex].Cells[1].Value.ToString();
                 // Subtracts the removed row's amount so the running total stays equal to the grid
                 // sum.
-                totalAmount -= UInt64.Parse(es);
+                totalAmount -= UInt64.Parse(dataGridView1.Rows[rowIndex].Cells[1].Value.ToString());
                 dataGridView1.Rows.RemoveAt(dataGridView1.SelectedRows[0].Index);
                 txtTotalAmount.Text = totalAmount.ToString();
             }
