@@ -47,10 +47,10 @@ namespace POS_PC_MultiPayment_Simulator
         /// </summary>
         private void btmultiPaymentConfirm_Click(object sender, EventArgs e)
         {
-            string tempsBound;
+            string baudRate;
             UInt64 amount = 0;
             POS_PC.Transaction trn = new POS_PC.Transaction();
-            POS_PC.Transaction.return_codes resl = POS_PC.Transaction.return_codes.RETURN_CODE_POS_PAYMENT_ERROR;
+            POS_PC.Transaction.return_codes result = POS_PC.Transaction.return_codes.RETURN_CODE_POS_PAYMENT_ERROR;
             // Fixed at ten entries, matching the row limit enforced in btAdd_Click; a grid with
             // more rows would index past the end.
             POS_PC.Transaction.MultiPaymentReqDataSet[] multiPayment = new POS_PC.Transaction.MultiPaymentReqDataSet[10];
@@ -121,7 +121,7 @@ namespace POS_PC_MultiPayment_Simulator
 
                 try
                 {
-                    tempsBound = comboBoxBoudrate.SelectedItem.ToString();
+                    baudRate = comboBoxBoudrate.SelectedItem.ToString();
                 }
                 catch
                 {
@@ -130,7 +130,7 @@ namespace POS_PC_MultiPayment_Simulator
                 }
                 try
                 {
-                    trn.PC_PORT_BaudRate = int.Parse(tempsBound);
+                    trn.PC_PORT_BaudRate = int.Parse(baudRate);
                 }
                 catch
                 {
@@ -182,7 +182,7 @@ namespace POS_PC_MultiPayment_Simulator
                 // as a byte, 0 to 255.
                 if (printFlag.Length == 0)
                 {
-                    resl = trn.MultiPayment(amount.ToString(), multiPayment);
+                    result = trn.MultiPayment(amount.ToString(), multiPayment);
                 }
                 else
                 {
@@ -196,11 +196,11 @@ namespace POS_PC_MultiPayment_Simulator
                         MessageBox.Show(" مقدار وارد شده برای پارامتر چاپ جزئیات نامعتبر می باشد");
                         return;
                     }
-                    resl = trn.MultiPayment(amount.ToString(), multiPayment, flagPayment);
+                    result = trn.MultiPayment(amount.ToString(), multiPayment, flagPayment);
                 }
 
 
-                if (resl == POS_PC.Transaction.return_codes.RETURN_CODE_POS_OK)
+                if (result == POS_PC.Transaction.return_codes.RETURN_CODE_POS_OK)
                 {
                     lbShowMsg.Text = "تراکنش با موفقیت انجام شد";
                     lbShowMsg.Refresh();
@@ -218,7 +218,7 @@ namespace POS_PC_MultiPayment_Simulator
                     txtTime.Text = trn.TransactionTime;
                     txtResponseCode.Text = trn.ReasonCode;
 
-                    MessageBox.Show(resl.ToString());
+                    MessageBox.Show(result.ToString());
                     totalAmount = 0;
 
 
@@ -230,11 +230,11 @@ namespace POS_PC_MultiPayment_Simulator
 
                     txtResponseCode.Text = trn.ReasonCode;
 
-                    MessageBox.Show(resl.ToString());
+                    MessageBox.Show(result.ToString());
                     totalAmount = 0;
                 }
 
-            } while ((POS_PC.Globals.POSPC_CommunicationType.ToUpper() == "TCP/IP") && (!(trn.IS_FATAL_ERROR(resl))));
+            } while ((POS_PC.Globals.POSPC_CommunicationType.ToUpper() == "TCP/IP") && (!(trn.IS_FATAL_ERROR(result))));
 
 
             refreshPage();
