@@ -26,7 +26,7 @@ namespace POS_PC_MultiPayment_Simulator
             this.txtAccountNo = new System.Windows.Forms.TextBox();
             this.lbDate = new System.Windows.Forms.Label();
             this.lbTransSerialNo = new System.Windows.Forms.Label();
-            this.txtTeminalNo = new System.Windows.Forms.TextBox();
+            this.txtTerminalNo = new System.Windows.Forms.TextBox();
             this.lbRegisterNo = new System.Windows.Forms.Label();
             this.txtBankBinId = new System.Windows.Forms.TextBox();
             this.lbCardNo = new System.Windows.Forms.Label();
@@ -38,8 +38,8 @@ namespace POS_PC_MultiPayment_Simulator
             this.txtRegisterNo = new System.Windows.Forms.TextBox();
             this.txtDate = new System.Windows.Forms.TextBox();
             this.grPortSerial = new System.Windows.Forms.GroupBox();
-            this.comboBoxBoudrate = new System.Windows.Forms.ComboBox();
-            this.lbBouadRate = new System.Windows.Forms.Label();
+            this.comboBoxBaudRate = new System.Windows.Forms.ComboBox();
+            this.lbBaudRate = new System.Windows.Forms.Label();
             this.lbPortName = new System.Windows.Forms.Label();
             this.txtPortName = new System.Windows.Forms.TextBox();
             this.grCommuCnfg = new System.Windows.Forms.GroupBox();
@@ -67,7 +67,7 @@ namespace POS_PC_MultiPayment_Simulator
             this.grid_amount = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.grid_payerID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.lbPrintFlag = new System.Windows.Forms.Label();
-            this.txtPrinFlag = new System.Windows.Forms.TextBox();
+            this.txtPrintFlag = new System.Windows.Forms.TextBox();
             this.grResponse.SuspendLayout();
             this.grPortSerial.SuspendLayout();
             this.grCommuCnfg.SuspendLayout();
@@ -95,7 +95,7 @@ namespace POS_PC_MultiPayment_Simulator
             this.grResponse.Controls.Add(this.txtAccountNo);
             this.grResponse.Controls.Add(this.lbDate);
             this.grResponse.Controls.Add(this.lbTransSerialNo);
-            this.grResponse.Controls.Add(this.txtTeminalNo);
+            this.grResponse.Controls.Add(this.txtTerminalNo);
             this.grResponse.Controls.Add(this.lbRegisterNo);
             this.grResponse.Controls.Add(this.txtBankBinId);
             this.grResponse.Controls.Add(this.lbCardNo);
@@ -178,13 +178,13 @@ namespace POS_PC_MultiPayment_Simulator
             this.lbTransSerialNo.TabIndex = 38;
             this.lbTransSerialNo.Text = "سریال تراکنش:";
             // 
-            // txtTeminalNo
+            // txtTerminalNo
             // 
-            this.txtTeminalNo.Location = new System.Drawing.Point(18, 19);
-            this.txtTeminalNo.Name = "txtTeminalNo";
-            this.txtTeminalNo.ReadOnly = true;
-            this.txtTeminalNo.Size = new System.Drawing.Size(100, 20);
-            this.txtTeminalNo.TabIndex = 41;
+            this.txtTerminalNo.Location = new System.Drawing.Point(18, 19);
+            this.txtTerminalNo.Name = "txtTerminalNo";
+            this.txtTerminalNo.ReadOnly = true;
+            this.txtTerminalNo.Size = new System.Drawing.Size(100, 20);
+            this.txtTerminalNo.TabIndex = 41;
             // 
             // lbRegisterNo
             // 
@@ -278,8 +278,8 @@ namespace POS_PC_MultiPayment_Simulator
             // 
             // grPortSerial
             // 
-            this.grPortSerial.Controls.Add(this.comboBoxBoudrate);
-            this.grPortSerial.Controls.Add(this.lbBouadRate);
+            this.grPortSerial.Controls.Add(this.comboBoxBaudRate);
+            this.grPortSerial.Controls.Add(this.lbBaudRate);
             this.grPortSerial.Controls.Add(this.lbPortName);
             this.grPortSerial.Controls.Add(this.txtPortName);
             this.grPortSerial.Location = new System.Drawing.Point(16, 61);
@@ -290,26 +290,26 @@ namespace POS_PC_MultiPayment_Simulator
             this.grPortSerial.TabStop = false;
             this.grPortSerial.Text = "مشخصات پورت سریال";
             // 
-            // comboBoxBoudrate
+            // comboBoxBaudRate
             // 
-            this.comboBoxBoudrate.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxBoudrate.FormattingEnabled = true;
-            this.comboBoxBoudrate.Items.AddRange(new object[] {
+            this.comboBoxBaudRate.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxBaudRate.FormattingEnabled = true;
+            this.comboBoxBaudRate.Items.AddRange(new object[] {
             "9600",
             "115200"});
-            this.comboBoxBoudrate.Location = new System.Drawing.Point(18, 18);
-            this.comboBoxBoudrate.Name = "comboBoxBoudrate";
-            this.comboBoxBoudrate.Size = new System.Drawing.Size(100, 21);
-            this.comboBoxBoudrate.TabIndex = 5;
+            this.comboBoxBaudRate.Location = new System.Drawing.Point(18, 18);
+            this.comboBoxBaudRate.Name = "comboBoxBaudRate";
+            this.comboBoxBaudRate.Size = new System.Drawing.Size(100, 21);
+            this.comboBoxBaudRate.TabIndex = 5;
             // 
-            // lbBouadRate
+            // lbBaudRate
             // 
-            this.lbBouadRate.AutoSize = true;
-            this.lbBouadRate.Location = new System.Drawing.Point(133, 22);
-            this.lbBouadRate.Name = "lbBouadRate";
-            this.lbBouadRate.Size = new System.Drawing.Size(65, 13);
-            this.lbBouadRate.TabIndex = 3;
-            this.lbBouadRate.Text = "سرعت پورت:";
+            this.lbBaudRate.AutoSize = true;
+            this.lbBaudRate.Location = new System.Drawing.Point(133, 22);
+            this.lbBaudRate.Name = "lbBaudRate";
+            this.lbBaudRate.Size = new System.Drawing.Size(65, 13);
+            this.lbBaudRate.TabIndex = 3;
+            this.lbBaudRate.Text = "سرعت پورت:";
             // 
             // lbPortName
             // 
@@ -465,7 +465,7 @@ namespace POS_PC_MultiPayment_Simulator
             // 
             // grPayment
             // 
-            this.grPayment.Controls.Add(this.txtPrinFlag);
+            this.grPayment.Controls.Add(this.txtPrintFlag);
             this.grPayment.Controls.Add(this.lbPrintFlag);
             this.grPayment.Controls.Add(this.btRmv);
             this.grPayment.Controls.Add(this.txtTotalAmount);
@@ -597,12 +597,12 @@ namespace POS_PC_MultiPayment_Simulator
             this.lbPrintFlag.TabIndex = 26;
             this.lbPrintFlag.Text = "چاپ جزئیات : ";
             // 
-            // txtPrinFlag
+            // txtPrintFlag
             // 
-            this.txtPrinFlag.Location = new System.Drawing.Point(274, 340);
-            this.txtPrinFlag.Name = "txtPrinFlag";
-            this.txtPrinFlag.Size = new System.Drawing.Size(61, 20);
-            this.txtPrinFlag.TabIndex = 27;
+            this.txtPrintFlag.Location = new System.Drawing.Point(274, 340);
+            this.txtPrintFlag.Name = "txtPrintFlag";
+            this.txtPrintFlag.Size = new System.Drawing.Size(61, 20);
+            this.txtPrintFlag.TabIndex = 27;
             // 
             // frmMain
             // 
@@ -644,7 +644,7 @@ namespace POS_PC_MultiPayment_Simulator
         private System.Windows.Forms.TextBox txtBankBinId;
         private System.Windows.Forms.TextBox txtCardNo;
         private System.Windows.Forms.TextBox txtTransSerialNo;
-        private System.Windows.Forms.TextBox txtTeminalNo;
+        private System.Windows.Forms.TextBox txtTerminalNo;
         private System.Windows.Forms.Label lbAccountNo;
         private System.Windows.Forms.Label lbTerminalNo;
         private System.Windows.Forms.Label lbDate;
@@ -660,8 +660,8 @@ namespace POS_PC_MultiPayment_Simulator
         private System.Windows.Forms.GroupBox grPortSerial;
         private System.Windows.Forms.Label lbPortName;
         private System.Windows.Forms.TextBox txtPortName;
-        private System.Windows.Forms.Label lbBouadRate;
-        private System.Windows.Forms.ComboBox comboBoxBoudrate;
+        private System.Windows.Forms.Label lbBaudRate;
+        private System.Windows.Forms.ComboBox comboBoxBaudRate;
         private System.Windows.Forms.Label lbShowMsg;
         private System.Windows.Forms.GroupBox grCommuCnfg;
         private System.Windows.Forms.Label lbCommuType;
@@ -686,7 +686,7 @@ namespace POS_PC_MultiPayment_Simulator
         private System.Windows.Forms.DataGridViewTextBoxColumn grid_accountID;
         private System.Windows.Forms.DataGridViewTextBoxColumn grid_amount;
         private System.Windows.Forms.DataGridViewTextBoxColumn grid_payerID;
-        private System.Windows.Forms.TextBox txtPrinFlag;
+        private System.Windows.Forms.TextBox txtPrintFlag;
         private System.Windows.Forms.Label lbPrintFlag;
     }
 }

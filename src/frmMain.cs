@@ -32,7 +32,7 @@ namespace POS_PC_MultiPayment_Simulator
             txtPayerId.Text = "";
             txtAccountId.Text = "";
             txtTotalAmount.Text = "";
-            txtPrinFlag.Text = "";
+            txtPrintFlag.Text = "";
             totalAmount = 0;
             lbShowMsg.Text = "";
             lbShowMsg.Refresh();
@@ -67,8 +67,8 @@ namespace POS_PC_MultiPayment_Simulator
             txtTransSerialNo.Text = "";
             txtTransSerialNo.Refresh();
 
-            txtTeminalNo.Text = "";
-            txtTeminalNo.Refresh();
+            txtTerminalNo.Text = "";
+            txtTerminalNo.Refresh();
 
             txtRegisterNo.Text = "";
             txtRegisterNo.Refresh();
@@ -121,7 +121,7 @@ namespace POS_PC_MultiPayment_Simulator
 
                 try
                 {
-                    baudRate = comboBoxBoudrate.SelectedItem.ToString();
+                    baudRate = comboBoxBaudRate.SelectedItem.ToString();
                 }
                 catch
                 {
@@ -176,7 +176,7 @@ namespace POS_PC_MultiPayment_Simulator
                 }
 
 
-                String printFlag = txtPrinFlag.Text;
+                String printFlag = txtPrintFlag.Text;
 
                 // An empty print flag uses the overload without it; otherwise the text must parse
                 // as a byte, 0 to 255.
@@ -213,7 +213,7 @@ namespace POS_PC_MultiPayment_Simulator
                     // Twelve asterisks are appended to the PAN text from the terminal.
                     txtCardNo.Text = trn.PAN + "************";
                     txtTransSerialNo.Text = long.Parse(trn.SerialTransaction).ToString();
-                    txtTeminalNo.Text = long.Parse(trn.TerminalNo).ToString();
+                    txtTerminalNo.Text = long.Parse(trn.TerminalNo).ToString();
                     txtRegisterNo.Text = long.Parse(trn.TraceNumber).ToString();
                     txtTime.Text = trn.TransactionTime;
                     txtResponseCode.Text = trn.ReasonCode;

@@ -17,7 +17,7 @@ namespace Tests
             {
                 Assert.True(window.Form.Visible);
                 Assert.Equal(new object[] { "SERIAL", "TCP/IP" }, window.Get<ComboBox>("comboBoxCommuType").Items.Cast<object>());
-                Assert.Equal(new object[] { "9600", "115200" }, window.Get<ComboBox>("comboBoxBoudrate").Items.Cast<object>());
+                Assert.Equal(new object[] { "9600", "115200" }, window.Get<ComboBox>("comboBoxBaudRate").Items.Cast<object>());
                 Assert.Equal(3, window.Grid.ColumnCount);
                 Assert.Equal("تایید", window.Text("btmultiPaymentConfirm"));
             }
@@ -93,7 +93,7 @@ namespace Tests
                 Assert.Equal("لطفا مقادیر مشخصات پورت را تکمیل نمایید", SendOnce(window =>
                 {
                     window.Choose("comboBoxCommuType", "SERIAL");
-                    window.Choose("comboBoxBoudrate", "9600");
+                    window.Choose("comboBoxBaudRate", "9600");
                     window.Type("txtPortName", "");
                 }));
                 Assert.Equal("لطفا مقادیر مشخصات پورت را تکمیل نمایید", SendOnce(window => window.Choose("comboBoxCommuType", "SERIAL")));
@@ -107,7 +107,7 @@ namespace Tests
                 {
                     window.Choose("comboBoxCommuType", "TCP/IP");
                     window.Type("txtPortNumber", port);
-                    window.Type("txtPrinFlag", "300");
+                    window.Type("txtPrintFlag", "300");
                 }));
             }
             finally

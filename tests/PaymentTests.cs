@@ -47,7 +47,7 @@ namespace Tests
             window.Choose("comboBoxCommuType", link);
             window.AddRow("1001", "1000", "11");
             window.AddRow("1002", "2500", "22");
-            window.Type("txtPrinFlag", printFlag);
+            window.Type("txtPrintFlag", printFlag);
             return window;
         }
 
@@ -70,7 +70,7 @@ namespace Tests
                 Assert.Equal("621986", window.Text("txtBankBinId"));
                 Assert.Equal("6219************", window.Text("txtCardNo"));
                 Assert.Equal("1234567890", window.Text("txtAccountNo"));
-                Assert.Equal("12345", window.Text("txtTeminalNo"));
+                Assert.Equal("12345", window.Text("txtTerminalNo"));
                 Match numbers = Regex.Match(receipt, @"Serial: (\d+)  Trace: (\d+)");
                 Assert.Equal(long.Parse(numbers.Groups[1].Value).ToString(), window.Text("txtTransSerialNo"));
                 Assert.Equal(long.Parse(numbers.Groups[2].Value).ToString(), window.Text("txtRegisterNo"));
@@ -78,7 +78,7 @@ namespace Tests
                 Assert.Matches(@"^\d{2}:\d{2}:\d{2}$", window.Text("txtTime"));
 
                 Assert.Equal(0, window.Grid.RowCount);
-                foreach (string field in new[] { "txtAccountId", "txtAmount", "txtPayerId", "txtTotalAmount", "txtPrinFlag" })
+                foreach (string field in new[] { "txtAccountId", "txtAmount", "txtPayerId", "txtTotalAmount", "txtPrintFlag" })
                     Assert.Equal("", window.Text(field));
             }
         }
@@ -123,7 +123,7 @@ namespace Tests
                 using (Window window = TwoRows("SERIAL", "1"))
                 {
                     window.Type("txtPortName", pc);
-                    window.Choose("comboBoxBoudrate", "9600");
+                    window.Choose("comboBoxBaudRate", "9600");
                     Process terminal = Terminal("serial " + pos + " 9600 --balance 3000");
                     terminal.StandardOutput.ReadLine();
                     window.Click("btmultiPaymentConfirm");
