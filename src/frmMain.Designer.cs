@@ -84,7 +84,7 @@ namespace POS_PC_MultiPayment_Simulator
             this.btExit.TabIndex = 50;
             this.btExit.Text = "خروج";
             this.btExit.UseVisualStyleBackColor = true;
-            this.btExit.Click += new System.EventHandler(this.btExit_Click_1);
+            this.btExit.Click += new System.EventHandler(this.btExit_Click);
             // 
             // grResponse
             // 

@@ -18,7 +18,7 @@ namespace POS_PC_MultiPayment_Simulator
             InitializeComponent();
         }
 
-        private void btExit_Click_1(object sender, EventArgs e)
+        private void btExit_Click(object sender, EventArgs e)
         {
             Application.Exit();
         }
